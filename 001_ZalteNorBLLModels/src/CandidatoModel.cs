@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using ZalteNor.Entities;
+using System.Web.Mvc;
+
+namespace ZalteNor.BLL.Models
+{
+    public class CandidatoModel : Controller
+    {
+        public pessoa _pessoa { get; set; }
+        public empresa _empresa { get; set; }
+        public endereco _endereco { get; set; }
+        public string StringLinks { get; set; }
+        public EnderecoModel enderecoModel { get; set; }
+
+        zaltenorEntities db = new zaltenorEntities();
+
+        public int GetTotalCandidatos()
+        {
+            zaltenorEntities bd = new zaltenorEntities();
+            return bd.pessoa.Count();
+        }
+
+        public List<pessoa> GetCandidatos()
+        {
+            zaltenorEntities bd = new zaltenorEntities();
+            return bd.pessoa.ToList();
+        }
+
+        public List<pessoa> GetCandidatos(int start, int offset)
+        {
+            using (zaltenorEntities bd = new zaltenorEntities())
+            {
+                List<pessoa> obra = null;
+                // Entity Framework refuses Skip without an ordering, and ordering by ID keeps
+                // pages stable between requests.
+                var query = from c in bd.pessoa
+                            orderby c.ID
+                            select c;
+                // start is the number of rows skipped and offset is the page size: start 20,
+                // offset 10 returns the 21st to 30th by ID.
+                obra = query.Skip(start).Take(offset).ToList();
+
+                return obra;
+            }
+        }
+    }
+}

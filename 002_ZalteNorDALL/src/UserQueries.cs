@@ -1,0 +1,33 @@
+using System.Linq;
+using ZalteNor.Entities;
+
+namespace ZalteNor.DALL
+{
+    public class UserQueries
+    {
+        private readonly zaltenorEntities bemEstarDB;
+
+        public UserQueries()
+        {
+            this.bemEstarDB = new zaltenorEntities();
+        }
+
+        private usuario GetUserById()
+        {
+            return (from i in new zaltenorEntities().usuario
+                    where (i.LOGIN == "" & i.SENHA == "")
+                    select i).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Runs on the caller's context, so the returned entity is tracked by that context. Returns
+        /// null when no row has the given ID.
+        /// </summary>
+        public tipo_usuario BuscaTipoUsuario(long idTipoUsuario, zaltenorEntities context)
+        {
+            return (from tUsuario in context.tipo_usuario
+                    where tUsuario.ID == idTipoUsuario
+                    select tUsuario).FirstOrDefault();
+        }
+    }
+}
