@@ -13,9 +13,17 @@ namespace ZalteNor.DALL
             throw new NotImplementedException();
         }
 
+        /// <summary>
+        /// Grava todos os campos do endereço, que chega fora de qualquer contexto.
+        /// </summary>
         public bool Update(endereco entidade)
         {
-            throw new NotImplementedException();
+            using (var db = new zaltenorEntities())
+            {
+                db.endereco.Attach(entidade);
+                db.ObjectStateManager.ChangeObjectState(entidade, System.Data.EntityState.Modified);
+                return db.SaveChanges() > 0;
+            }
         }
 
         /// <summary>

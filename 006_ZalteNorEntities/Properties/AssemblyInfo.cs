@@ -1,0 +1,27 @@
+using System.Data.Metadata.Edm;
+using System.Data.Objects.DataClasses;
+
+// The model these classes map to: Model/Entities.csdl, .ssdl and .msl, embedded in this assembly.
+[assembly: EdmSchemaAttribute()]
+[assembly: EdmRelationshipAttribute("Entities", "FK_CATEGORIA_PAI", "categoria", RelationshipMultiplicity.ZeroOrOne, typeof(ZalteNor.Entities.categoria), "categoria1", RelationshipMultiplicity.Many, typeof(ZalteNor.Entities.categoria))]
+[assembly: EdmRelationshipAttribute("Entities", "FK_COLABORADOR_ENDERECO", "colaborador", RelationshipMultiplicity.Many, typeof(ZalteNor.Entities.colaborador), "endereco", RelationshipMultiplicity.ZeroOrOne, typeof(ZalteNor.Entities.endereco))]
+[assembly: EdmRelationshipAttribute("Entities", "FK_COLABORADOR_USUARIO", "colaborador", RelationshipMultiplicity.Many, typeof(ZalteNor.Entities.colaborador), "usuario", RelationshipMultiplicity.ZeroOrOne, typeof(ZalteNor.Entities.usuario))]
+[assembly: EdmRelationshipAttribute("Entities", "FK_CONHECIMENTO_B_CURSO", "conhecimento_extra", RelationshipMultiplicity.Many, typeof(ZalteNor.Entities.conhecimento_extra), "curso", RelationshipMultiplicity.ZeroOrOne, typeof(ZalteNor.Entities.curso))]
+[assembly: EdmRelationshipAttribute("Entities", "FK_EMPRESA_ENDERECO", "empresa", RelationshipMultiplicity.Many, typeof(ZalteNor.Entities.empresa), "endereco", RelationshipMultiplicity.ZeroOrOne, typeof(ZalteNor.Entities.endereco))]
+[assembly: EdmRelationshipAttribute("Entities", "FK_EMPRESA_USUARIO", "empresa", RelationshipMultiplicity.Many, typeof(ZalteNor.Entities.empresa), "usuario", RelationshipMultiplicity.ZeroOrOne, typeof(ZalteNor.Entities.usuario))]
+[assembly: EdmRelationshipAttribute("Entities", "FK_ESCOLARIDADE_CURSO", "curso", RelationshipMultiplicity.ZeroOrOne, typeof(ZalteNor.Entities.curso), "escolaridade", RelationshipMultiplicity.Many, typeof(ZalteNor.Entities.escolaridade))]
+[assembly: EdmRelationshipAttribute("Entities", "FK_PERFIL_CNH", "cnh", RelationshipMultiplicity.ZeroOrOne, typeof(ZalteNor.Entities.cnh), "perfil", RelationshipMultiplicity.Many, typeof(ZalteNor.Entities.perfil))]
+[assembly: EdmRelationshipAttribute("Entities", "FK_PERFIL_ESCOLARIDADE", "escolaridade", RelationshipMultiplicity.ZeroOrOne, typeof(ZalteNor.Entities.escolaridade), "perfil", RelationshipMultiplicity.Many, typeof(ZalteNor.Entities.perfil))]
+[assembly: EdmRelationshipAttribute("Entities", "FK_PERFIL_EXPERIENCIA", "experiencia", RelationshipMultiplicity.ZeroOrOne, typeof(ZalteNor.Entities.experiencia), "perfil", RelationshipMultiplicity.Many, typeof(ZalteNor.Entities.perfil))]
+[assembly: EdmRelationshipAttribute("Entities", "FK_PERFIL_IDIOMA", "idioma", RelationshipMultiplicity.ZeroOrOne, typeof(ZalteNor.Entities.idioma), "perfil", RelationshipMultiplicity.Many, typeof(ZalteNor.Entities.perfil))]
+[assembly: EdmRelationshipAttribute("Entities", "FK_PESSOA_CATEGORIA", "categoria", RelationshipMultiplicity.ZeroOrOne, typeof(ZalteNor.Entities.categoria), "pessoa", RelationshipMultiplicity.Many, typeof(ZalteNor.Entities.pessoa))]
+[assembly: EdmRelationshipAttribute("Entities", "FK_PESSOA_ENDERECO", "endereco", RelationshipMultiplicity.ZeroOrOne, typeof(ZalteNor.Entities.endereco), "pessoa", RelationshipMultiplicity.Many, typeof(ZalteNor.Entities.pessoa))]
+[assembly: EdmRelationshipAttribute("Entities", "FK_PESSOA_USUARIO", "pessoa", RelationshipMultiplicity.Many, typeof(ZalteNor.Entities.pessoa), "usuario", RelationshipMultiplicity.ZeroOrOne, typeof(ZalteNor.Entities.usuario))]
+[assembly: EdmRelationshipAttribute("Entities", "FK_USUARIO_TIPO_USUARIO", "tipo_usuario", RelationshipMultiplicity.ZeroOrOne, typeof(ZalteNor.Entities.tipo_usuario), "usuario", RelationshipMultiplicity.Many, typeof(ZalteNor.Entities.usuario))]
+[assembly: EdmRelationshipAttribute("Entities", "FK_VAGA_EMPRESA", "empresa", RelationshipMultiplicity.ZeroOrOne, typeof(ZalteNor.Entities.empresa), "vaga", RelationshipMultiplicity.Many, typeof(ZalteNor.Entities.vaga))]
+[assembly: EdmRelationshipAttribute("Entities", "FK_VAGA_INCENTIVO", "incentivo_vaga", RelationshipMultiplicity.Many, typeof(ZalteNor.Entities.incentivo_vaga), "vaga", RelationshipMultiplicity.One, typeof(ZalteNor.Entities.vaga), true)]
+[assembly: EdmRelationshipAttribute("Entities", "FK_VAGA_TIPO_DEFICIENCIA", "tipo_deficiencia", RelationshipMultiplicity.ZeroOrOne, typeof(ZalteNor.Entities.tipo_deficiencia), "vaga", RelationshipMultiplicity.Many, typeof(ZalteNor.Entities.vaga))]
+[assembly: EdmRelationshipAttribute("Entities", "Fk_INCENTIVO_VAGA", "incentivo", RelationshipMultiplicity.One, typeof(ZalteNor.Entities.incentivo), "incentivo_vaga", RelationshipMultiplicity.Many, typeof(ZalteNor.Entities.incentivo_vaga), true)]
+[assembly: EdmRelationshipAttribute("Entities", "Fk_PERFIL_CONHECIMENTO_EXTRA", "conhecimento_extra", RelationshipMultiplicity.ZeroOrOne, typeof(ZalteNor.Entities.conhecimento_extra), "perfil", RelationshipMultiplicity.Many, typeof(ZalteNor.Entities.perfil))]
+[assembly: EdmRelationshipAttribute("Entities", "candidato_vaga", "pessoa", RelationshipMultiplicity.Many, typeof(ZalteNor.Entities.pessoa), "vaga", RelationshipMultiplicity.Many, typeof(ZalteNor.Entities.vaga))]
+[assembly: EdmRelationshipAttribute("Entities", "categoria_vaga", "categoria", RelationshipMultiplicity.Many, typeof(ZalteNor.Entities.categoria), "vaga", RelationshipMultiplicity.Many, typeof(ZalteNor.Entities.vaga))]

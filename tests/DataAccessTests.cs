@@ -1,0 +1,119 @@
+using System;
+using System.Linq;
+using Xunit;
+using ZalteNor.BLL.Models;
+using ZalteNor.DALL;
+using ZalteNor.Entities;
+
+namespace ZalteNor.Tests
+{
+    public class DataAccessTests : Database
+    {
+        private static empresa NovaEmpresa(string razaoSocial)
+        {
+            return new empresa
+            {
+                RAZAO_SOCIAL = razaoSocial, CNPJ = "00.000.000/0001-00", TELEFONE = "5555-0000", ATIVO = true,
+                endereco = new endereco { LOGRADOURO = "Rua A", NUMERO = 10, COMPLEMENTO = "-", REFERENCIA = "-", BAIRRO = "Centro" }
+            };
+        }
+
+        [Fact]
+        public void EmpresaComEnderecoSalvaAlteraERelê()
+        {
+            string nome = "Salva " + Guid.NewGuid();
+            var empresa = NovaEmpresa(nome);
+            using (var db = new zaltenorEntities())
+            {
+                db.AddToempresa(empresa);
+                db.SaveChanges();
+                Assert.True(empresa.ID > 0);
+                Assert.True(empresa.endereco.ID > 0);
+                empresa.TELEFONE = "5555-1111";
+                empresa.endereco.BAIRRO = "Norte";
+                db.SaveChanges();
+            }
+            using (var db = new zaltenorEntities())
+            {
+                var lida = db.empresa.First(e => e.ID == empresa.ID);
+                lida.enderecoReference.Load();
+                Assert.Equal(nome, lida.RAZAO_SOCIAL);
+                Assert.Equal("5555-1111", lida.TELEFONE);
+                Assert.Equal("Norte", lida.endereco.BAIRRO);
+                Assert.Equal(true, lida.ATIVO);
+            }
+        }
+
+        [Fact]
+        public void BuscaEmpresasPorParteDaRazaoSocial()
+        {
+            string chave = Guid.NewGuid().ToString("N");
+            using (var db = new zaltenorEntities())
+            {
+                db.AddToempresa(NovaEmpresa("Alfa " + chave + " Ltda"));
+                db.AddToempresa(NovaEmpresa("Beta Ltda"));
+                db.SaveChanges();
+            }
+            var achadas = new VagaQueries().BuscaEmpresas(chave);
+            Assert.Equal(new[] { "Alfa " + chave + " Ltda" }, achadas.Select(e => e.RAZAO_SOCIAL));
+            Assert.Empty(new VagaQueries().BuscaEmpresas(Guid.NewGuid().ToString("N")));
+        }
+
+        [Fact]
+        public void BuscasPorIdNoContextoDoChamador()
+        {
+            using (var db = new zaltenorEntities())
+            {
+                var tipoUsuario = new tipo_usuario { DESCRICAO = "Empresa", ATIVO = true };
+                var incentivo = new incentivo { DESCRICAO = "Vale transporte", ATIVO = true };
+                var vaga = new vaga { OCUPACAO = "Caixa", PERIODO = "Integral", DIAS = "Seg-Sex", SALARIO = 1500m, TURNO = "Dia" };
+                db.AddTotipo_usuario(tipoUsuario);
+                db.AddToincentivo(incentivo);
+                db.AddTovagas(vaga);
+                db.SaveChanges();
+                db.AddToincentivo_vaga(new incentivo_vaga { ID_INCENTIVO = incentivo.ID, ID_VAGA = vaga.ID, DESCRICAO_OUTROS = "ida e volta" });
+                db.SaveChanges();
+
+                var queries = new VagaQueries();
+                Assert.Equal("Visão", queries.BuscaTipoDeficiencia(4, db).DESCRICAO);
+                Assert.Null(queries.BuscaTipoDeficiencia(99, db));
+                var incentivoVaga = queries.BuscaIncentivoVaga(incentivo.ID, db);
+                Assert.Equal(vaga.ID, incentivoVaga.ID_VAGA);
+                Assert.Same(incentivo, incentivoVaga.incentivo);
+                Assert.Null(queries.BuscaIncentivoVaga(-1, db));
+                Assert.Same(tipoUsuario, new UserQueries().BuscaTipoUsuario(tipoUsuario.ID, db));
+                Assert.Null(new UserQueries().BuscaTipoUsuario(-1, db));
+            }
+        }
+
+        [Fact]
+        public void EnderecoPorId()
+        {
+            var empresa = NovaEmpresa("Endereço " + Guid.NewGuid());
+            using (var db = new zaltenorEntities())
+            {
+                db.AddToempresa(empresa);
+                db.SaveChanges();
+            }
+            var dal = new EnderecoDAL();
+            Assert.Equal("Rua A", dal.SelectById((int)empresa.endereco.ID).LOGRADOURO);
+            Assert.Null(dal.SelectById(-1));
+        }
+
+        [Fact]
+        public void CandidatosPaginadosPorId()
+        {
+            using (var db = new zaltenorEntities())
+            {
+                for (int i = 0; i < 3; i++)
+                    db.AddTopessoa(new pessoa { NOME = "Candidato " + i, DATA_NASCIMENTO = new DateTime(1990, 1, 1) });
+                db.SaveChanges();
+            }
+            var model = new CandidatoModel();
+            var todos = model.GetCandidatos();
+            Assert.Equal(todos.Count, model.GetTotalCandidatos());
+            var ids = todos.Select(p => p.ID).OrderBy(id => id).ToList();
+            Assert.Equal(ids.Skip(1).Take(2), model.GetCandidatos(1, 2).Select(p => p.ID));
+        }
+    }
+}
