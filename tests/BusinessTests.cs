@@ -9,14 +9,6 @@ namespace ZalteNor.Tests
 {
     public class BusinessTests : Database
     {
-        private static empresa SalvaEmpresa(string razaoSocial)
-        {
-            var empresa = new empresa { RAZAO_SOCIAL = razaoSocial, CNPJ = "11.111.111/0001-11", TELEFONE = "5555-2222", ATIVO = true };
-            empresa.endereco = new endereco { LOGRADOURO = "Av. B", NUMERO = 20, COMPLEMENTO = "sala 1", REFERENCIA = "praça", BAIRRO = "Sul" };
-            Assert.True(new EmpresaBLL().Save(empresa));
-            return empresa;
-        }
-
         private static VagaModel NovaVaga(string descricao, long tipoDeficiencia, string nomeEmpresa)
         {
             return new VagaModel
@@ -42,7 +34,7 @@ namespace ZalteNor.Tests
         public void EmpresaSalvaComEndereco()
         {
             empresa empresa = SalvaEmpresa("Salva BLL " + Guid.NewGuid());
-            Assert.Equal("Av. B", new ZalteNor.DALL.EnderecoDAL().SelectById((int)empresa.endereco.ID).LOGRADOURO);
+            Assert.Equal("Rua A", new ZalteNor.DALL.EnderecoDAL().SelectById((int)empresa.endereco.ID).LOGRADOURO);
         }
 
         [Fact]

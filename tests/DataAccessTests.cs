@@ -9,15 +9,6 @@ namespace ZalteNor.Tests
 {
     public class DataAccessTests : Database
     {
-        private static empresa NovaEmpresa(string razaoSocial)
-        {
-            return new empresa
-            {
-                RAZAO_SOCIAL = razaoSocial, CNPJ = "00.000.000/0001-00", TELEFONE = "5555-0000", ATIVO = true,
-                endereco = new endereco { LOGRADOURO = "Rua A", NUMERO = 10, COMPLEMENTO = "-", REFERENCIA = "-", BAIRRO = "Centro" }
-            };
-        }
-
         [Fact]
         public void EmpresaComEnderecoSalvaAlteraERelê()
         {

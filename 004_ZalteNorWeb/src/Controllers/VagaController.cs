@@ -104,13 +104,11 @@ namespace ZalteNor.Web.Controllers
 
         [MultiButton(MatchFormKey = "action", MatchFormValue = "Alterar")]    
         [HttpPost]
-        public ActionResult Alterar(CandidatoModel model)
+        public ActionResult Alterar(VagaModel model, string tipDeficiencia)
         {
-            CandidatoBLL candidatoBLL = new CandidatoBLL();
-            candidatoBLL.UpdateCandidato(model._pessoa);
-
-            EnderecoBLL enderecoBLL = new EnderecoBLL();
-            enderecoBLL.UpdateEndereco(model._endereco);
+            VagaBLL vagaBLL = new VagaBLL();
+            model.tipoDeficienciaId = Convert.ToInt64(tipDeficiencia);
+            vagaBLL.UpdateVaga(model);
 
             return RedirectToAction("list");
         }
