@@ -12,14 +12,9 @@ namespace MySql.Data.MySqlClient
 {
     public static class EdmSchemaResources
     {
-        private static bool installed;
-
         /// <summary>Answers the schema resources; must run before the first ObjectContext is made.</summary>
         public static void Install()
         {
-            if (installed)
-                return;
-            installed = true;
             AppDomain.CurrentDomain.ResourceResolve += (sender, args) =>
                 args.Name.StartsWith("System.Data.Resources.", StringComparison.Ordinal)
                     ? Assembly.Load("EntityFramework, Version=6.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089")

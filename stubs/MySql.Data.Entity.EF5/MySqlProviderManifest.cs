@@ -20,21 +20,10 @@ namespace MySql.Data.MySqlClient
             return TypeUsage.CreateDefaultTypeUsage(PrimitiveType.GetEdmPrimitiveType(kind));
         }
 
+        /// <summary>Not asked for by this project's queries and saves.</summary>
         public override TypeUsage GetStoreType(TypeUsage edmType)
         {
-            string name;
-            switch (((PrimitiveType)edmType.EdmType).PrimitiveTypeKind)
-            {
-                case PrimitiveTypeKind.Int64: name = "bigint"; break;
-                case PrimitiveTypeKind.Int32: name = "int"; break;
-                case PrimitiveTypeKind.SByte: name = "tinyint"; break;
-                case PrimitiveTypeKind.Boolean: name = "bool"; break;
-                case PrimitiveTypeKind.DateTime: name = "datetime"; break;
-                case PrimitiveTypeKind.Decimal: name = "decimal"; break;
-                case PrimitiveTypeKind.String: name = "varchar"; break;
-                default: throw new NotSupportedException(edmType.EdmType.Name);
-            }
-            return TypeUsage.CreateDefaultTypeUsage(StoreTypeNameToStorePrimitiveType[name]);
+            throw new NotSupportedException(edmType.EdmType.Name);
         }
 
         protected override XmlReader GetDbInformation(string informationType)

@@ -18,7 +18,7 @@ namespace MySql.Data.MySqlClient
 
             public override string ToString()
             {
-                string sql = "SELECT " + (Columns ?? (Alias != null ? Quote(Alias) + ".*" : "*")) + " FROM " + From;
+                string sql = "SELECT " + (Columns ?? "*") + " FROM " + From;
                 if (Where != null) sql += " WHERE " + Where;
                 if (GroupBy != null) sql += " GROUP BY " + GroupBy;
                 if (OrderBy != null) sql += " ORDER BY " + OrderBy;
@@ -61,13 +61,7 @@ namespace MySql.Data.MySqlClient
             {
                 var update = (DbUpdateCommandTree)tree;
                 string table = Target(update.Target);
-                var sets = update.SetClauses.Cast<DbSetClause>().Select(s => Scalar(s.Property) + " = " + Scalar(s.Value)).ToList();
-                if (sets.Count == 0)
-                {
-                    // Nothing of the row changes: only the row count is wanted.
-                    string key = Quote(((EntitySet)((DbScanExpression)update.Target.Expression).Target).ElementType.KeyMembers[0].Name);
-                    sets.Add(key + " = " + key);
-                }
+                var sets = update.SetClauses.Cast<DbSetClause>().Select(s => Scalar(s.Property) + " = " + Scalar(s.Value));
                 return "UPDATE " + table + " SET " + string.Join(", ", sets) + " WHERE " + Scalar(update.Predicate);
             }
             var delete = (DbDeleteCommandTree)tree;
@@ -129,13 +123,6 @@ namespace MySql.Data.MySqlClient
                     s.Columns = Columns(project.Projection);
                     return s;
                 }
-                case DbExpressionKind.Sort:
-                {
-                    var sort = (DbSortExpression)e;
-                    Select s = Input(sort.Input.VariableName, sort.Input.Expression, Plain);
-                    s.OrderBy = OrderBy(sort.SortOrder);
-                    return s;
-                }
                 case DbExpressionKind.Skip:
                 {
                     var skip = (DbSkipExpression)e;
@@ -148,8 +135,6 @@ namespace MySql.Data.MySqlClient
                 {
                     var limit = (DbLimitExpression)e;
                     Select s = Relation(limit.Argument);
-                    if (s.Limit != null || s.GroupBy != null)
-                        s = new Select { From = "(" + s + ") AS `Limit`", Alias = "Limit" };
                     s.Limit = Scalar(limit.Limit);
                     return s;
                 }
@@ -166,21 +151,16 @@ namespace MySql.Data.MySqlClient
                     {
                         if (aggregate.Function.Name != "Count")
                             throw new NotSupportedException(aggregate.Function.FullName);
-                        columns.Add("COUNT(" + (aggregate.Distinct ? "DISTINCT " : "") + Scalar(aggregate.Arguments[0]) + ")");
+                        columns.Add("COUNT(" + Scalar(aggregate.Arguments[0]) + ")");
                     }
                     s.Columns = string.Join(", ", columns.Select((c, i) => c + " AS " + Quote(names[i].Name)));
                     return s;
                 }
                 case DbExpressionKind.InnerJoin:
-                case DbExpressionKind.LeftOuterJoin:
                 {
                     var join = (DbJoinExpression)e;
                     string left = Source(join.Left), right = Source(join.Right);
-                    return new Select
-                    {
-                        From = left + (e.ExpressionKind == DbExpressionKind.InnerJoin ? " INNER JOIN " : " LEFT OUTER JOIN ")
-                            + right + " ON " + Scalar(join.JoinCondition)
-                    };
+                    return new Select { From = left + " INNER JOIN " + right + " ON " + Scalar(join.JoinCondition) };
                 }
                 default:
                     throw new NotSupportedException(e.ExpressionKind.ToString());
@@ -203,8 +183,6 @@ namespace MySql.Data.MySqlClient
 
         private string Columns(DbExpression projection)
         {
-            if (projection.ExpressionKind == DbExpressionKind.VariableReference)
-                return null;
             var row = (DbNewInstanceExpression)projection;
             var names = ((RowType)row.ResultType.EdmType).Properties;
             return string.Join(", ", row.Arguments.Select((a, i) => Scalar(a) + " AS " + Quote(names[i].Name)));

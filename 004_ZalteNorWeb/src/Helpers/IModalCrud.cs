@@ -56,10 +56,5 @@ namespace ZalteNor.Web.Helpers
         {
             return modalCrud.ToHtmlString();
         }
-
-        public override string ToString()
-        {
-            return modalCrud.ToString();
-        }
     }
 }
