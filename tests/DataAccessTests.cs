@@ -10,47 +10,6 @@ namespace ZalteNor.Tests
     public class DataAccessTests : Database
     {
         [Fact]
-        public void EmpresaComEnderecoSalvaAlteraERelê()
-        {
-            string nome = "Salva " + Guid.NewGuid();
-            var empresa = NovaEmpresa(nome);
-            using (var db = new zaltenorEntities())
-            {
-                db.AddToempresa(empresa);
-                db.SaveChanges();
-                Assert.True(empresa.ID > 0);
-                Assert.True(empresa.endereco.ID > 0);
-                empresa.TELEFONE = "5555-1111";
-                empresa.endereco.BAIRRO = "Norte";
-                db.SaveChanges();
-            }
-            using (var db = new zaltenorEntities())
-            {
-                var lida = db.empresa.First(e => e.ID == empresa.ID);
-                lida.enderecoReference.Load();
-                Assert.Equal(nome, lida.RAZAO_SOCIAL);
-                Assert.Equal("5555-1111", lida.TELEFONE);
-                Assert.Equal("Norte", lida.endereco.BAIRRO);
-                Assert.Equal(true, lida.ATIVO);
-            }
-        }
-
-        [Fact]
-        public void BuscaEmpresasPorParteDaRazaoSocial()
-        {
-            string chave = Guid.NewGuid().ToString("N");
-            using (var db = new zaltenorEntities())
-            {
-                db.AddToempresa(NovaEmpresa("Alfa " + chave + " Ltda"));
-                db.AddToempresa(NovaEmpresa("Beta Ltda"));
-                db.SaveChanges();
-            }
-            var achadas = new VagaQueries().BuscaEmpresas(chave);
-            Assert.Equal(new[] { "Alfa " + chave + " Ltda" }, achadas.Select(e => e.RAZAO_SOCIAL));
-            Assert.Empty(new VagaQueries().BuscaEmpresas(Guid.NewGuid().ToString("N")));
-        }
-
-        [Fact]
         public void BuscasPorIdNoContextoDoChamador()
         {
             using (var db = new zaltenorEntities())

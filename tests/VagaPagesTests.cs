@@ -77,9 +77,10 @@ namespace ZalteNor.Tests
         [Fact]
         public void EditaVaga()
         {
+            empresa empresa = SalvaEmpresa("Mantida " + Guid.NewGuid());
             string descricao = "Editar " + Guid.NewGuid();
             var site = new Site();
-            site.Post("/Vaga/Salvar", Formulario("Salvar", descricao, "2", ""));
+            site.Post("/Vaga/Salvar", Formulario("Salvar", descricao, "2", empresa.RAZAO_SOCIAL));
             vaga salva = Busca(descricao);
             string pagina = site.Get("/Vaga/Editar/" + salva.ID).Body;
             Assert.Contains("<option selected=\"selected\" value=\"2\">Auditiva</option>", pagina);
@@ -94,6 +95,8 @@ namespace ZalteNor.Tests
             Assert.Equal(salva.ID, lida.ID);
             Assert.Equal("Noite", lida.TURNO);
             Assert.Equal(4, lida.tipo_deficiencia.ID);
+            // The Editar page leaves the company box empty: saving keeps the vaga's company.
+            Assert.Equal(empresa.ID, lida.empresa.ID);
         }
 
         [Fact]
