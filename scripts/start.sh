@@ -33,7 +33,7 @@ http {
   }
 }
 CONF
-TMPDIR=$run/tmp MONO_IOMAP=all nohup fastcgi-mono-server4 --applications=/:"$app" --socket=tcp:127.0.0.1:9000 \
+TMPDIR=$run/tmp nohup fastcgi-mono-server4 --applications=/:"$app" --socket=tcp:127.0.0.1:9000 \
   >"$run/fastcgi.log" 2>&1 &
 echo $! > "$run/fastcgi.pid"
 nohup nginx -c "$run/nginx/nginx.conf" >"$run/nginx/stdout.log" 2>&1 &

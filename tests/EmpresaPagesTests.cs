@@ -4,9 +4,7 @@ using System.Linq;
 using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
-using ZalteNor.BLL;
 using ZalteNor.BLL.Models;
-using ZalteNor.DALL;
 using ZalteNor.Entities;
 
 namespace ZalteNor.Tests

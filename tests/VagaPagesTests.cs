@@ -4,7 +4,6 @@ using System.Linq;
 using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
-using ZalteNor.BLL;
 using ZalteNor.BLL.Models;
 using ZalteNor.Entities;
 
