@@ -95,6 +95,10 @@ namespace ZalteNor.Tests
             Assert.Equal("5555-3333", lida.TELEFONE);
             Assert.Equal(empresa.endereco.ID, lida.endereco.ID);
             Assert.Equal("Ponta Negra", lida.endereco.BAIRRO);
+
+            // No company to edit: no id, or an id that no company has.
+            foreach (string path in new[] { "/Empresa/Editar", "/Empresa/Editar/0" })
+                Assert.Equal(HttpStatusCode.NotFound, site.Get(path).Status);
         }
 
         [Fact]

@@ -18,14 +18,18 @@ namespace ZalteNor.BLL.Models
 
         public int GetTotalCandidatos()
         {
-            zaltenorEntities bd = new zaltenorEntities();
-            return bd.pessoa.Count();
+            using (zaltenorEntities bd = new zaltenorEntities())
+            {
+                return bd.pessoa.Count();
+            }
         }
 
         public List<pessoa> GetCandidatos()
         {
-            zaltenorEntities bd = new zaltenorEntities();
-            return bd.pessoa.ToList();
+            using (zaltenorEntities bd = new zaltenorEntities())
+            {
+                return bd.pessoa.ToList();
+            }
         }
 
         public List<pessoa> GetCandidatos(int start, int offset)
@@ -44,6 +48,13 @@ namespace ZalteNor.BLL.Models
 
                 return obra;
             }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                db.Dispose();
+            base.Dispose(disposing);
         }
     }
 }

@@ -12,8 +12,10 @@ namespace ZalteNor.BLL.Models
 
         public int GetTotalEmpresas()
         {
-            zaltenorEntities bd = new zaltenorEntities();
-            return bd.empresa.Count();
+            using (zaltenorEntities bd = new zaltenorEntities())
+            {
+                return bd.empresa.Count();
+            }
         }
 
         public List<empresa> GetEmpresas(int start, int offset)

@@ -17,8 +17,10 @@ namespace ZalteNor.BLL.Models
 
         public int GetTotalVagas()
         {
-            zaltenorEntities bd = new zaltenorEntities();
-            return bd.vagas.Count();
+            using (zaltenorEntities bd = new zaltenorEntities())
+            {
+                return bd.vagas.Count();
+            }
         }
 
         public List<vaga> GetVagas(int start, int offset)

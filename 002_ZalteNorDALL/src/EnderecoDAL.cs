@@ -32,7 +32,10 @@ namespace ZalteNor.DALL
         /// </summary>
         public endereco SelectById(int id)
         {
-          return  (from x in new zaltenorEntities().endereco where x.ID == id select x).FirstOrDefault(); 
+            using (var db = new zaltenorEntities())
+            {
+                return (from x in db.endereco where x.ID == id select x).FirstOrDefault();
+            }
         }
     }
 }

@@ -14,9 +14,12 @@ namespace ZalteNor.DALL
 
         private usuario GetUserById()
         {
-            return (from i in new zaltenorEntities().usuario
-                    where (i.LOGIN == "" & i.SENHA == "")
-                    select i).FirstOrDefault();
+            using (var db = new zaltenorEntities())
+            {
+                return (from i in db.usuario
+                        where (i.LOGIN == "" & i.SENHA == "")
+                        select i).FirstOrDefault();
+            }
         }
 
         /// <summary>

@@ -33,9 +33,12 @@ namespace ZalteNor.DALL
         /// </summary>
         public List<empresa> BuscaEmpresas(string chave)
         {
-            return (from item in new zaltenorEntities().empresa
-                    where item.RAZAO_SOCIAL.Contains(chave)
-                    select item).ToList();
+            using (var db = new zaltenorEntities())
+            {
+                return (from item in db.empresa
+                        where item.RAZAO_SOCIAL.Contains(chave)
+                        select item).ToList();
+            }
         }
     }
 }

@@ -35,6 +35,8 @@ namespace ZalteNor.Web.Controllers
                 model._empresa = (from _empresa in _zaltenorEntities.empresa
                                   where _empresa.ID == _id
                                   select _empresa).FirstOrDefault();
+                if (model._empresa == null)
+                    return HttpNotFound();
                 model._empresa.enderecoReference.Load();
 
                 model._endereco = (from _endereco in _zaltenorEntities.endereco
@@ -117,14 +119,14 @@ namespace ZalteNor.Web.Controllers
             String _pageIndex = ""; 
             try
             {
-                _pageIndex = Request.Url.Segments[3];
+                _pageIndex = Request.Url.Segments[3].TrimEnd('/');
             }
             catch (Exception)
             {
                 _pageIndex = null;
             }
 
-            int currentPage = String.IsNullOrEmpty(_pageIndex) ? 1 : int.Parse(_pageIndex);
+            int currentPage = int.TryParse(_pageIndex, out currentPage) ? currentPage : 1;
 
             EmpresaModel empresaModel = new EmpresaModel();
 

@@ -71,16 +71,22 @@ namespace ZalteNor.Web.Controllers
             VagaModel model = new VagaModel();
             ViewBag.Action = "Alterar";
            
-            ObjectSet<tipo_deficiencia> query = new zaltenorEntities().tipo_deficiencia;
+            List<tipo_deficiencia> lsTipoDeficiencia;
+            using (var contexto = new zaltenorEntities())
+            {
+                ObjectSet<tipo_deficiencia> query = contexto.tipo_deficiencia;
 
-            List<tipo_deficiencia> lsTipoDeficiencia =
-                query.Select(item => item).ToList();
+                lsTipoDeficiencia =
+                    query.Select(item => item).ToList();
+            }
 
             using (var _zaltenorEntities = new zaltenorEntities())
             {
                 var vaga = (from x in _zaltenorEntities.vagas
                             where x.ID == _id
                             select x).FirstOrDefault();
+                if (vaga == null)
+                    return HttpNotFound();
                 vaga.tipo_deficienciaReference.Load();
                                                   
                 model._vaga = vaga;
@@ -92,13 +98,16 @@ namespace ZalteNor.Web.Controllers
 
         private IEnumerable<SelectListItem> PopulaDropDownList(long id)
         {
-            return new zaltenorEntities().tipo_deficiencia.AsEnumerable().
-                Select(x => new SelectListItem
-                {
-                    Selected = x.ID == id,
-                    Value = x.ID.ToString(),
-                    Text = x.DESCRICAO
-                });           
+            using (var contexto = new zaltenorEntities())
+            {
+                return contexto.tipo_deficiencia.AsEnumerable().
+                    Select(x => new SelectListItem
+                    {
+                        Selected = x.ID == id,
+                        Value = x.ID.ToString(),
+                        Text = x.DESCRICAO
+                    }).ToList();
+            }
         }
         #endregion
 
@@ -119,14 +128,14 @@ namespace ZalteNor.Web.Controllers
 
             try
             {
-                _pageIndex = Request.Url.Segments[3];
+                _pageIndex = Request.Url.Segments[3].TrimEnd('/');
             }
             catch (Exception)
             {
                 _pageIndex = null;
             }
             
-            int currentPage = String.IsNullOrEmpty(_pageIndex) ? 1 : int.Parse(_pageIndex);
+            int currentPage = int.TryParse(_pageIndex, out currentPage) ? currentPage : 1;
 
             VagaModel vagaModel = new VagaModel();
 
