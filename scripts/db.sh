@@ -35,7 +35,7 @@ CNF
   ;;
 load)
   mariadb --socket="$sock" -uroot -e "DROP DATABASE IF EXISTS zaltenor"
-  mariadb --socket="$sock" -uroot < "$top/006_ZalteNorEntities/Model/zaltenor.sql"
+  mariadb --socket="$sock" -uroot < "$top/ZalteNor.Entities/Model/zaltenor.sql"
   ;;
 stop)
   if [ -f "$dir/mysqld.pid" ]; then

@@ -4,9 +4,9 @@
 set -euo pipefail
 top=$(cd "$(dirname "$0")/.." && pwd)
 cd "$top"
-app=$top/004_ZalteNorWeb
+app=$top/ZalteNor.Web
 run=$top/.run
-dotnet build 004_ZalteNorWeb/ZalteNor.Web.csproj -nologo -v q
+dotnet build ZalteNor.Web/ZalteNor.Web.csproj -nologo -v q
 scripts/db.sh start
 [ -d "$run/mariadb/data/zaltenor" ] || scripts/db.sh load
 mkdir -p "$run/nginx" "$run/tmp"
