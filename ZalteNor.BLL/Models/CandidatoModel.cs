@@ -32,21 +32,18 @@ namespace ZalteNor.BLL.Models
             }
         }
 
-        public List<pessoa> GetCandidatos(int start, int offset)
+        public List<pessoa> GetCandidatos(int start, int count)
         {
             using (zaltenorEntities bd = new zaltenorEntities())
             {
-                List<pessoa> obra = null;
                 // Entity Framework refuses Skip without an ordering, and ordering by ID keeps
                 // pages stable between requests.
                 var query = from c in bd.pessoa
                             orderby c.ID
                             select c;
-                // start is the number of rows skipped and offset is the page size: start 20,
-                // offset 10 returns the 21st to 30th by ID.
-                obra = query.Skip(start).Take(offset).ToList();
-
-                return obra;
+                // start is the number of rows skipped and count is the page size: start 20,
+                // count 10 returns the 21st to 30th by ID.
+                return query.Skip(start).Take(count).ToList();
             }
         }
 

@@ -18,14 +18,14 @@ namespace ZalteNor.BLL.Models
             }
         }
 
-        public List<empresa> GetEmpresas(int start, int offset)
+        public List<empresa> GetEmpresas(int start, int count)
         {
             using (zaltenorEntities bd = new zaltenorEntities())
             {
                 var query = from e in bd.empresa
                             orderby e.ID
                             select e;
-                return query.Skip(start).Take(offset).ToList();
+                return query.Skip(start).Take(count).ToList();
             }
         }
     }

@@ -23,14 +23,14 @@ namespace ZalteNor.BLL.Models
             }
         }
 
-        public List<vaga> GetVagas(int start, int offset)
+        public List<vaga> GetVagas(int start, int count)
         {
             using (zaltenorEntities bd = new zaltenorEntities())
             {
                 var query = from v in bd.vagas
                             orderby v.ID
                             select v;
-                return query.Skip(start).Take(offset).ToList();
+                return query.Skip(start).Take(count).ToList();
             }
         }
     }

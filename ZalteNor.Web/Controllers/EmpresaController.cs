@@ -142,10 +142,9 @@ namespace ZalteNor.Web.Controllers
 
             string pageLinks = pagination.GetPageLinks();
 
-            int pageSize = (currentPage - 1) * pagination.PerPage;
-            int pagePer = pagination.PerPage;
+            int start = (currentPage - 1) * pagination.PerPage;
 
-            List<empresa> empresas = new EmpresaModel().GetEmpresas(pageSize, pagePer);
+            List<empresa> empresas = new EmpresaModel().GetEmpresas(start, pagination.PerPage);
             
             ViewData["title"] = "Pagination in Asp.Net Mvc";
             ViewData["totalEmpresa"] = _total_empresa;

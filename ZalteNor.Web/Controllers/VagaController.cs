@@ -151,10 +151,9 @@ namespace ZalteNor.Web.Controllers
 
             string pageLinks = pagination.GetPageLinks();
 
-            int pageSize = (currentPage - 1) * pagination.PerPage;
-            int pagePer = pagination.PerPage;
+            int start = (currentPage - 1) * pagination.PerPage;
 
-            List<vaga> vagas = new VagaModel().GetVagas(pageSize, pagePer);
+            List<vaga> vagas = new VagaModel().GetVagas(start, pagination.PerPage);
             
             ViewData["title"] = "Pagination in Asp.Net Mvc";
             ViewData["totalVaga"] = _total_vaga;
