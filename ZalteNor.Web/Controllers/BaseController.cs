@@ -23,11 +23,8 @@ namespace ZalteNor.Web.Controllers
         protected override void HandleUnknownAction(string actionName)
         {
             // The fallback goes through the normal action invoker, so UnknownAction runs with the
-            // same filters and result handling as any action. The returned flag only says whether
-            // the action was found.
-            if (base.ActionInvoker.InvokeAction(this.ControllerContext, "UnknownAction"))
-            {
-            }
+            // same filters and result handling as any action.
+            base.ActionInvoker.InvokeAction(this.ControllerContext, "UnknownAction");
         }
 
         /// <summary>

@@ -53,10 +53,9 @@ namespace ZalteNor.Web.Controllers
         public ActionResult Salvar(EmpresaModel model, EnderecoModel modelEndereco)
         {
             EmpresaBLL empresaBLL = new EmpresaBLL();
-            EnderecoBLL enderecoBLL = new EnderecoBLL();
 
             model._empresa.endereco = modelEndereco._endereco;
-            bool result = empresaBLL.Save(model._empresa);
+            empresaBLL.Save(model._empresa);
 
             return RedirectToAction("list");
         }
@@ -84,7 +83,7 @@ namespace ZalteNor.Web.Controllers
             EmpresaBLL empresaBLL = new EmpresaBLL();
              if (!Convert.ToBoolean(_model._empresa.ATIVO))
                 _model._empresa.ATIVO = true;
-            else if (Convert.ToBoolean(_model._empresa.ATIVO))
+            else
             {
                 _model._empresa.ATIVO = false;
             }

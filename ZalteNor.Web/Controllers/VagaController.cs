@@ -50,7 +50,7 @@ namespace ZalteNor.Web.Controllers
         {   
             VagaBLL vagaBLL = new VagaBLL();
             model.tipoDeficienciaId = Convert.ToInt64(tipDeficiencia);
-            bool result = vagaBLL.Save(model);
+            vagaBLL.Save(model);
 
             return RedirectToAction("list");
         }
@@ -71,15 +71,6 @@ namespace ZalteNor.Web.Controllers
             VagaModel model = new VagaModel();
             ViewBag.Action = "Alterar";
            
-            List<tipo_deficiencia> lsTipoDeficiencia;
-            using (var contexto = new zaltenorEntities())
-            {
-                ObjectSet<tipo_deficiencia> query = contexto.tipo_deficiencia;
-
-                lsTipoDeficiencia =
-                    query.Select(item => item).ToList();
-            }
-
             using (var _zaltenorEntities = new zaltenorEntities())
             {
                 var vaga = (from x in _zaltenorEntities.vagas
