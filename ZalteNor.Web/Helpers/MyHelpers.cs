@@ -19,13 +19,11 @@ namespace ZalteNor.Web.Helpers
         {
             // Script paths are only built during a request; with no current HttpContext this
             // throws instead of returning a path.
-            HttpContext x = HttpContext.Current;
-            if (x == null)
+            if (HttpContext.Current == null)
                 throw new InvalidOperationException("Http Context cannot be null.");
             // The file name is appended unchanged to a root-relative path, e.g. "app.js" gives
             // "/Scripts/app.js".
-            string filepath = "/Scripts/" + filename;
-            return filepath;
+            return "/Scripts/" + filename;
         }
 
         /// <summary>
