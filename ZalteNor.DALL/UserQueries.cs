@@ -5,11 +5,11 @@ namespace ZalteNor.DALL
 {
     public class UserQueries
     {
-        private readonly zaltenorEntities bemEstarDB;
+        private readonly zaltenorEntities zaltenorDB;
 
         public UserQueries()
         {
-            this.bemEstarDB = new zaltenorEntities();
+            this.zaltenorDB = new zaltenorEntities();
         }
 
         private usuario GetUserById()

@@ -7,7 +7,7 @@ namespace ZalteNor.Entities
     class Program
     {
 
-        private static void Maint()
+        private static void Main()
         {
             using (var db = new zaltenorEntities())
             {
