@@ -22,7 +22,7 @@ namespace MySql.Data.MySqlClient
                 if (Where != null) sql += " WHERE " + Where;
                 if (GroupBy != null) sql += " GROUP BY " + GroupBy;
                 if (OrderBy != null) sql += " ORDER BY " + OrderBy;
-                if (Skip != null) sql += " LIMIT " + Skip + ", " + (Limit ?? "18446744073709551615");
+                if (Skip != null) sql += " LIMIT " + Skip + ", " + (Limit ?? ulong.MaxValue.ToString());
                 else if (Limit != null) sql += " LIMIT " + Limit;
                 return sql;
             }
