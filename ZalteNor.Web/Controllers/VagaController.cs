@@ -8,7 +8,6 @@ using ZalteNor.Entities;
 using Extension;
 using ZalteNor.Web.Helpers;
 using ZalteNor.BLL.Models;
-using System.Data.Objects;
 using System.Web.Configuration;
 
 namespace ZalteNor.Web.Controllers
